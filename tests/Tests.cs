@@ -43,7 +43,7 @@ public class Tests
 		var messages = new MessageCollection();
 		messages.开始监控消息(1);
 		var wait = Task.Run(() => messages.等待消息完成(1));
-		Task.Run(() => { messages.添加数据(1, [1]); messages.添加数据(1, [2]); messages.消息完成(1); });
+		_ = Task.Run(() => { messages.添加数据(1, [1]); messages.添加数据(1, [2]); messages.消息完成(1); });
 		Assert.True(await wait.WaitAsync(TimeSpan.FromSeconds(10)));
 		Assert.Equal([1, 2], messages.获取数据(1));
 		Assert.True(messages.获取消息完成状态(1));
